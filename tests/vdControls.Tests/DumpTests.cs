@@ -14,6 +14,16 @@ namespace vdControls.Tests
         }
 
         [Fact]
+        public void StartUpKeepsWhatIsAssigned()
+        {
+            Assert.True(Dump.StartUp);
+            Dump.StartUp = false;
+            Assert.False(Dump.StartUp);
+            Dump.StartUp = true;
+            Assert.True(Dump.StartUp);
+        }
+
+        [Fact]
         public void ChangeCoordHandlerHandsNewStringBack()
         {
             ChangeCoordEventHandler handler = (short stype, double x, double y, double z, ref string NewString) =>
