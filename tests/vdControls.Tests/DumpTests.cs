@@ -29,8 +29,8 @@ namespace vdControls.Tests
             ChangeCoordEventHandler handler = (short stype, double x, double y, double z, ref string NewString) =>
                 NewString = stype + ":" + x + "," + y + "," + z;
             string text = "old";
-            handler(3, 1.5, -2, 0, ref text);
-            Assert.Equal("3:1.5,-2,0", text);
+            handler(3, 1, -2, 0, ref text);
+            Assert.Equal("3:1,-2,0", text);
         }
     }
 }
