@@ -4,7 +4,7 @@ namespace vdVersionInfo
     {
         internal const string VersionDate = "2026-09-24";
 
-        //AssemlyInfo.cs version information without build number
+        //AssemblyInfo.cs version information without build number
         private const string Major    = "12";
         private const string Minor    = "1";
         private const string RevisionMajor = "2";
