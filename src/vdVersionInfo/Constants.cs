@@ -10,7 +10,7 @@ namespace vdVersionInfo
         private const string RevisionMajor = "2";
         private const string RevisionBuild = "0";
         internal const string Standard = Major + "." + Minor + "." + RevisionMajor + "." + RevisionBuild;
-        internal const string Converter4 = "4" + "." + Minor + "." + "2" + "." + RevisionBuild;
+        internal const string Converter4 = "4" + "." + Minor + "." + RevisionMajor + "." + RevisionBuild;
         internal const string build = "1";
 
         /// <summary>
